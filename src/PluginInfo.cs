@@ -8,6 +8,12 @@ namespace Scada.Web.Plugins.PlgMimExtraComp
     /// </summary>
     internal class PluginInfo : LibraryInfo
     {
+        /// <summary>
+        /// The plugin code.
+        /// <para>Код плагина.</para>
+        /// </summary>
+        public const string PluginCode = "PlgMimExtraComp";
+
         /// <inheritdoc/>
         public override string Code => PluginCode;
 
